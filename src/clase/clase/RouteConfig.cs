@@ -1,0 +1,19 @@
+namespace clase
+{
+    using Microsoft.AspNet.FriendlyUrls;
+    using System.Web;
+    using System.Web.Routing;
+
+    public static class RouteConfig
+    {
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            var settings = new FriendlyUrlSettings();
+            settings.AutoRedirectMode = RedirectMode.Off;
+
+            routes.EnableFriendlyUrls(settings);
+
+
+        }
+    }
+}
