@@ -16,6 +16,7 @@ namespace clase.fmr
 
         protected void ButtonGrabar_Click(object sender, EventArgs e)
         {
+            libro.id_libro = int.TryParse(TextBoxID.Text, out int id) ? id : 0;
             libro.autor = TextBoxAutor.Text.Trim();
             libro.nombre = TextBoxNombreLibro.Text.Trim();
             using (LibrosEntities dbe = new LibrosEntities())
