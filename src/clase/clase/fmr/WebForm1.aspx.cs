@@ -21,7 +21,7 @@ namespace clase.fmr
             libro.nombre = TextBoxNombreLibro.Text.Trim();
             using (LibrosEntities dbe = new LibrosEntities())
             {
-                if (libro.id_libro == 0)
+                if (!dbe.tb_libros.Any(l => l.id_libro == libro.id_libro))
                 {
                     dbe.tb_libros.Add(libro);
                     dbe.SaveChanges();                    
