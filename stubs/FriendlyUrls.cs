@@ -1,4 +1,4 @@
-// Stand-in for Microsoft.AspNet.FriendlyUrls (no registry here serves it): pages without ".aspx", and the mobile view.
+// Stand-in for Microsoft.AspNet.FriendlyUrls: pages without ".aspx", and the mobile view.
 using System.Web;
 using System.Web.Compilation;
 using System.Web.Routing;
